@@ -544,6 +544,20 @@ namespace com.obrotro.wing
 
 		private static readonly sbyte[] nybbleToHexChar = new sbyte[]{(sbyte) ('0'), (sbyte) ('1'), (sbyte) ('2'), (sbyte) ('3'), (sbyte) ('4'), (sbyte) ('5'), (sbyte) ('6'), (sbyte) ('7'), (sbyte) ('8'), (sbyte) ('9'), (sbyte) ('A'), (sbyte) ('B'), (sbyte) ('C'), (sbyte) ('D'), (sbyte) ('E'), (sbyte) ('F')};
 		
+		/// <summary> Writes the byte as 2 hex digits at offset, most significant first.</summary>
+		private static void byteToHexString(sbyte value, sbyte[] result, int offset)
+		{
+			result[offset] = nybbleToHexChar[(value >> 4) & 0xF];
+			result[offset + 1] = nybbleToHexChar[value & 0xF];
+		}
+		
+		/// <summary> Writes the short as 4 hex digits at offset, most significant first.</summary>
+		private static void shortToHexString(short value, sbyte[] result, int offset)
+		{
+			byteToHexString((sbyte) (value >> 8), result, offset);
+			byteToHexString((sbyte) value, result, offset + 2);
+		}
+		
 		/// <summary> Create a session password.
 		/// basically a conversion from clear text to hex, with some bit tranformation thrown in.
 		/// </summary>

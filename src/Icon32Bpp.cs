@@ -80,6 +80,19 @@ namespace com.obrotro.wing
 				return false;
 			return CtxArrays.equals(pnData, ((Icon32Bpp) toComp).pnData);
 		}
+		
+		/// <summary>
+		/// Computed once, over the raw data as Equals compares them.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			if (!computedHashCode)
+			{
+				hashCode = ((System.Collections.IStructuralEquatable) pnData).GetHashCode(System.Collections.Generic.EqualityComparer<sbyte>.Default);
+				computedHashCode = true;
+			}
+			return hashCode;
+		}
 		[JavaFlags(4227077), JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public System.Object MemberwiseClone()
 		{

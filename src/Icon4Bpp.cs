@@ -81,6 +81,19 @@ namespace com.obrotro.wing
 				return false;
 			return CtxArrays.equals(pnData, ((Icon4Bpp) toComp).pnData);
 		}
+		
+		/// <summary>
+		/// Computed once, over the raw data as Equals compares them.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			if (!computedHashCode)
+			{
+				hashCode = ((System.Collections.IStructuralEquatable) pnData).GetHashCode(System.Collections.Generic.EqualityComparer<sbyte>.Default);
+				computedHashCode = true;
+			}
+			return hashCode;
+		}
 		[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), JavaFlags(4227077)]
 		public System.Object MemberwiseClone()
 		{

@@ -88,6 +88,34 @@ namespace com.obrotro.wing.config
 		}
 		
 		/// <summary>
+		/// False for a null address or one that can't be read, and for one whose length differs
+		/// from the mask's.
+		/// </summary>
+		public bool test(System.String address)
+		{
+			if (address == null)
+			{
+				return false;
+			}
+			if (subnetIPv4 != null)
+			{
+				IPv4Address ipv4 = IPv4Address.fromString(address);
+				return ipv4 != null && ipv4.mask(maskIPv4).Equals(subnetIPv4.mask(maskIPv4));
+			}
+			sbyte[] data;
+			try
+			{
+				data = java.net.InetAddress.getByName(address).getAddress();
+			}
+			catch (java.net.UnknownHostException)
+			{
+				return false;
+			}
+			sbyte[] mask = maskLegacy.getAddress();
+			return data.Length == mask.Length && equalsByteArray(maskByteArray(data, mask), maskByteArray(subnetLegacy.getAddress(), mask));
+		}
+		
+		/// <summary>
 		/// Both arrays are assumed to be the same length; a shorter mask would index out of range.
 		/// </summary>
 		private sbyte[] maskByteArray(sbyte[] data, sbyte[] mask)

@@ -68,6 +68,10 @@ public abstract partial class AppDisplaySize
 				PixelsImpl that = (PixelsImpl) o;
 				return width == that.width && height == that.height;
 			}
+			public override int GetHashCode()
+			{
+				return (int) (width ^ (height << 16));
+			}
 		}
 		[JavaFlags(58)]
 		private sealed class PercentageImpl : com.obrotro.wing.types.AppDisplaySize

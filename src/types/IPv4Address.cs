@@ -8,6 +8,25 @@ public class IPv4Address {
         this.bitwiseAddress = bitwiseAddress;
     }
     /// <summary>
+    /// Reads a dotted quad such as "10.1.2.3"; null for any other text.
+    /// </summary>
+    public static IPv4Address fromString(System.String text) {
+        System.String[] parts = text == null ? new System.String[0] : text.Split('.');
+        if (parts.Length != 4)
+            return null;
+        int bits = 0;
+        foreach (System.String part in parts) {
+            int octet;
+            if (part.Length > 3 || !int.TryParse(part, System.Globalization.NumberStyles.None, null, out octet) || octet > 255)
+                return null;
+            bits = (bits << 8) | octet;
+        }
+        return new IPv4Address(bits);
+    }
+    public override System.String ToString() {
+        return ((bitwiseAddress >> 24) & 0xFF) + "." + ((bitwiseAddress >> 16) & 0xFF) + "." + ((bitwiseAddress >> 8) & 0xFF) + "." + (bitwiseAddress & 0xFF);
+    }
+    /// <summary>
     /// Keeps only the bits set in both addresses. Masking two addresses with the same netmask and
     /// comparing them with Equals tests whether they share a network.
     /// </summary>

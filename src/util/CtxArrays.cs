@@ -1,0 +1,54 @@
+using System;
+
+namespace com.obrotro.wing.util
+{
+	/// <summary>
+	/// Array helpers that accept null.
+	/// </summary>
+	public sealed class CtxArrays
+	{
+		private CtxArrays()
+		{
+		}
+
+		/// <summary>
+		/// True when both are null, or both have the same length and equal elements.
+		/// </summary>
+		public static bool equals(sbyte[] a, sbyte[] b)
+		{
+			return a == null ? b == null : b != null && System.MemoryExtensions.SequenceEqual<sbyte>(a, b);
+		}
+
+		public static bool equals(System.String[] a, System.String[] b)
+		{
+			if (a == null || b == null || a.Length != b.Length)
+			{
+				return a == b;
+			}
+			for (int i = 0; i < a.Length; i++)
+			{
+				if (!Strings.equals(a[i], b[i]))
+				{
+					return false;
+				}
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// Splits data into pieces of size bytes, the last one shorter; an empty array gives one
+		/// empty piece.
+		/// </summary>
+		public static sbyte[][] chunk(sbyte[] data, int size)
+		{
+			int count = System.Math.Max(1, (data.Length + size - 1) / size);
+			sbyte[][] pieces = new sbyte[count][];
+			for (int i = 0; i < count; i++)
+			{
+				int start = i * size;
+				pieces[i] = data[start..System.Math.Min(data.Length, start + size)];
+			}
+			return pieces;
+		}
+	}
+}
