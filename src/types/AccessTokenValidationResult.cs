@@ -20,6 +20,20 @@ namespace com.obrotro.wing.types
 		public static readonly AccessTokenValidationResult FAILED_ACCOUNT_LOCKED_OUT;
 		public static readonly AccessTokenValidationResult FAILED_ACCOUNT_DISABLED;
 		public static readonly AccessTokenValidationResult FAILED_OUTSIDE_LOGIN_HOURS;
+		static AccessTokenValidationResult()
+		{
+			{
+				SUCCESS = new AccessTokenValidationResult("SUCCESS", true);
+				SUCCESS_IN_EXPIRY_PERIOD = new AccessTokenValidationResult("SUCCESS_IN_EXPIRY_PERIOD", true);
+				FAILED = new AccessTokenValidationResult("FAILED", false);
+				FAILED_NOT_LICENSED = new AccessTokenValidationResult("FAILED_NOT_LICENSED", false);
+				FAILED_SECRET_EXPIRED = new AccessTokenValidationResult("FAILED_SECRET_EXPIRED", false);
+				FAILED_ACCOUNT_EXPIRED = new AccessTokenValidationResult("FAILED_ACCOUNT_EXPIRED", false);
+				FAILED_ACCOUNT_LOCKED_OUT = new AccessTokenValidationResult("FAILED_ACCOUNT_LOCKED_OUT", false);
+				FAILED_ACCOUNT_DISABLED = new AccessTokenValidationResult("FAILED_ACCOUNT_DISABLED", false);
+				FAILED_OUTSIDE_LOGIN_HOURS = new AccessTokenValidationResult("FAILED_OUTSIDE_LOGIN_HOURS", false);
+			}
+		}
 
 		private AccessTokenValidationResult(string name, bool isSuccess)
 		{

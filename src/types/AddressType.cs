@@ -13,6 +13,14 @@ namespace com.obrotro.wing.types
 		public static readonly AddressType DNS;
 		public static readonly AddressType IPv4;
 		public static readonly AddressType IPv6;
+		static AddressType()
+		{
+			{
+				DNS = new AddressType("DNS");
+				IPv4 = new AddressType("IPv4");
+				IPv6 = new AddressType("IPv6");
+			}
+		}
 
 		private AddressType(string type)
 		{

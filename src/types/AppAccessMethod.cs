@@ -10,6 +10,13 @@ namespace com.obrotro.wing.types
 		private string name;
 		public static readonly AppAccessMethod STREAMING;
 		public static readonly AppAccessMethod REMOTE;
+		static AppAccessMethod()
+		{
+			{
+				STREAMING = new AppAccessMethod("STREAMING");
+				REMOTE = new AppAccessMethod("REMOTE");
+			}
+		}
 
 		private AppAccessMethod(string name)
 		{

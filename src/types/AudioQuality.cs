@@ -19,6 +19,15 @@ namespace com.obrotro.wing.types
 		public static readonly AudioQuality MEDIUM;
 		public static readonly AudioQuality LOW;
 		public static readonly AudioQuality OFF;
+		static AudioQuality()
+		{
+			{
+				HIGH = new AudioQuality("HIGH");
+				MEDIUM = new AudioQuality("MEDIUM");
+				LOW = new AudioQuality("LOW");
+				OFF = new AudioQuality("OFF");
+			}
+		}
 		
 		private AudioQuality(System.String name)
 		{

@@ -30,6 +30,15 @@ namespace com.obrotro.wing.types
 		/// <summary> Bandwidth that simulates a connection-speed limit that would be imposed by a
 		/// 14.4 Kb line.</summary>
 		public static readonly BandwidthProfile LOW;
+		static BandwidthProfile()
+		{
+			{
+				HIGH = new BandwidthProfile("High");
+				MED_HIGH = new BandwidthProfile("MediumHigh");
+				MEDIUM = new BandwidthProfile("Medium");
+				LOW = new BandwidthProfile("Low");
+			}
+		}
 		
 
         private BandwidthProfile(System.String name)

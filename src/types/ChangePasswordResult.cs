@@ -32,6 +32,17 @@ namespace com.obrotro.wing.types
 		
 		/// <summary> Backend reported password not changed, but no more information known.</summary>
 		public static readonly ChangePasswordResult UNKNOWN_FAILURE;
+		static ChangePasswordResult()
+		{
+			{
+				SUCCESS = new ChangePasswordResult("SUCCESS");
+				USER_OR_OLD_INVALID = new ChangePasswordResult("USER_OR_OLD_INVALID");
+				NEW_INVALID = new ChangePasswordResult("NEW_INVALID");
+				NOT_SUPPORTED = new ChangePasswordResult("NOT_SUPPORTED");
+				FAILED_CONSISTENCY_CHECK = new ChangePasswordResult("FAILED_CONSISTENCY_CHECK");
+				UNKNOWN_FAILURE = new ChangePasswordResult("UNKNOWN_FAILURE");
+			}
+		}
 		
 
         private ChangePasswordResult(System.String text)

@@ -17,6 +17,13 @@ public static readonly CipherSuite GOV;
 
 /// <summary> The suite that allows non-compliant ciphers (such as RC4) for performance's sake.</summary>
 public static readonly CipherSuite COM;
+static CipherSuite()
+{
+	{
+		GOV = new CipherSuite("GOV");
+		COM = new CipherSuite("COM");
+	}
+}
 
 private CipherSuite(System.String cipher)
 {this.cipher=null;

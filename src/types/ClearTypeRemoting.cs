@@ -39,6 +39,14 @@ namespace com.obrotro.wing.types
 
 		/// <summary> Array of all instances of this class, in unspecified order.</summary>
 		public static readonly ClearTypeRemoting[] ALL_INSTANCES;
+		static ClearTypeRemoting()
+		{
+			{
+				FONT_SMOOTHING_CLIENT_DEFAULT = new ClearTypeRemoting(0);
+				FONT_SMOOTHING_NONE = new ClearTypeRemoting(1);
+				ALL_INSTANCES = new ClearTypeRemoting[]{FONT_SMOOTHING_CLIENT_DEFAULT, FONT_SMOOTHING_NONE};
+			}
+		}
 
 		/// <summary> Returns the ClearTypeRemoting instance corresponding to the given input.</summary>
 		/// <remarks> Returns null if the input string does not correspond to a canonical mode name.</remarks>

@@ -23,6 +23,14 @@ namespace com.obrotro.wing.types
 
 		/// <summary> RADE Access Method client.</summary>
 		public static readonly ClientType RADE;
+		static ClientType()
+		{
+			{
+				ICA_30 = new ClientType("ica30", AppAccessMethod.REMOTE, false);
+				RDP = new ClientType("rdp", AppAccessMethod.REMOTE, false);
+				RADE = new ClientType("rade", AppAccessMethod.STREAMING, false);
+			}
+		}
 
         private readonly System.String name;
         private readonly bool custom;

@@ -27,6 +27,15 @@ public static readonly ColorDepth COLOR_HIGH;
 
 /// <summary> 16,777,216 colors (3 bytes per pixel).</summary>
 public static readonly ColorDepth COLOR_TRUE;
+static ColorDepth()
+{
+	{
+		COLOR_16 = new ColorDepth(4, 1, 4);
+		COLOR_256 = new ColorDepth(8, 2, 8);
+		COLOR_HIGH = new ColorDepth(16, 4, 16);
+		COLOR_TRUE = new ColorDepth(24, 8, 24);
+	}
+}
 
 private ColorDepth(int bpp, int icaSetting, int rdpSetting)
 {this.bpp=0;

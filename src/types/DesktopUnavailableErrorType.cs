@@ -25,6 +25,15 @@ namespace com.obrotro.wing.types
 		public static readonly DesktopUnavailableErrorType WORKSTATION_IN_MAINTENANCE;
 
 		public static readonly DesktopUnavailableErrorType OPERATION_IN_PROGRESS;
+		static DesktopUnavailableErrorType()
+		{
+			{
+				NO_AVAILABLE_WORKSTATION = new DesktopUnavailableErrorType("NO_AVAILABLE_WORKSTATION");
+				CONNECTION_REFUSED = new DesktopUnavailableErrorType("CONNECTION_REFUSED");
+				WORKSTATION_IN_MAINTENANCE = new DesktopUnavailableErrorType("WORKSTATION_IN_MAINTENANCE");
+				OPERATION_IN_PROGRESS = new DesktopUnavailableErrorType("OPERATION_IN_PROGRESS");
+			}
+		}
 
 
 		private DesktopUnavailableErrorType(System.String error)

@@ -29,6 +29,16 @@ public static readonly EncryptionLevel RC5_56;
 /// <summary> 128-bit RC5.
 /// </summary>
 public static readonly EncryptionLevel RC5_128;
+static EncryptionLevel()
+{
+	{
+		BASIC = new EncryptionLevel("BASIC");
+		RC5_LOGIN = new EncryptionLevel("RC5_LOGIN");
+		RC5_40 = new EncryptionLevel("RC5_40");
+		RC5_56 = new EncryptionLevel("RC5_56");
+		RC5_128 = new EncryptionLevel("RC5_128");
+	}
+}
 
 private EncryptionLevel(System.String name)
 {this.name=null;

@@ -17,6 +17,12 @@ namespace com.obrotro.wing.types
         /// resolve this issue.
         /// </summary>
         public static readonly ErrorResolution RESTART_DESKTOP;
+        static ErrorResolution()
+        {
+            {
+                RESTART_DESKTOP = new ErrorResolution("RESTART_DESKTOP");
+            }
+        }
 
 
 

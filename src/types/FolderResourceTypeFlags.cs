@@ -27,6 +27,13 @@ private int value;
 
 public static readonly FolderResourceTypeFlags DesktopFolderContent;
 public static readonly FolderResourceTypeFlags AppFolderContent;
+static FolderResourceTypeFlags()
+{
+	{
+		DesktopFolderContent = new FolderResourceTypeFlags(FOLDERS | DESKTOPS);
+		AppFolderContent = new FolderResourceTypeFlags(FOLDERS | APPS | CONTENT);
+	}
+}
 public FolderResourceTypeFlags(int value){this.value=value;}
 
 public virtual int getValue(){
