@@ -67,8 +67,9 @@ public sealed class ServiceAddress : types.ServiceLocation {
         return ((Strings.equals(host, HOST_UNSPECIFIED) ? "<*>" : host) + (port != PORT_UNSPECIFIED ? "(" + port + ")" : "(*)"));
     }
     public override int GetHashCode() {
-        // A null host contributes 0, so the hash is then just the port.
-        int hash1 = Strings.equals(host, HOST_UNSPECIFIED) ? 0 : StringImpl.hashCode(host);
+        // A null host contributes 0, so the hash is then just the port. The host is upper-cased,
+        // as Equals ignores its case.
+        int hash1 = Strings.equals(host, HOST_UNSPECIFIED) ? 0 : StringImpl.hashCode(StringImpl.toUpperCase(host));
         return port ^ hash1;
     }
     public override bool Equals(System.Object o) {
