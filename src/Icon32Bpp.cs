@@ -88,7 +88,11 @@ namespace com.obrotro.wing
 		{
 			if (!computedHashCode)
 			{
-				hashCode = ((System.Collections.IStructuralEquatable) pnData).GetHashCode(System.Collections.Generic.EqualityComparer<sbyte>.Default);
+				hashCode = 1;
+				foreach (sbyte b in pnData)
+				{
+					hashCode = 31 * hashCode + b;
+				}
 				computedHashCode = true;
 			}
 			return hashCode;
