@@ -88,11 +88,7 @@ namespace com.obrotro.wing
 		{
 			if (!computedHashCode)
 			{
-				hashCode = 1;
-				foreach (sbyte b in pnData)
-				{
-					hashCode = 31 * hashCode + b;
-				}
+				hashCode = CtxArrays.hashCode(pnData);
 				computedHashCode = true;
 			}
 			return hashCode;

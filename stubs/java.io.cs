@@ -112,12 +112,12 @@ namespace java.io
 		}
 	}
 
-	/// <summary>Prints text to a .NET TextWriter.</summary>
-	public class PrintStream
+	/// <summary>Prints text to a .NET TextWriter: PrintStream's and PrintWriter's print and println.</summary>
+	public abstract class TextPrinter
 	{
 		private readonly global::System.IO.TextWriter output;
 
-		public PrintStream(global::System.IO.TextWriter output)
+		protected TextPrinter(global::System.IO.TextWriter output)
 		{
 			this.output = output;
 		}
@@ -133,24 +133,17 @@ namespace java.io
 		}
 	}
 
-	/// <summary>Prints text to a .NET TextWriter.</summary>
-	public class PrintWriter
+	public class PrintStream : TextPrinter
 	{
-		private readonly global::System.IO.TextWriter output;
-
-		public PrintWriter(global::System.IO.TextWriter output)
+		public PrintStream(global::System.IO.TextWriter output) : base(output)
 		{
-			this.output = output;
 		}
+	}
 
-		public void print(string s)
+	public class PrintWriter : TextPrinter
+	{
+		public PrintWriter(global::System.IO.TextWriter output) : base(output)
 		{
-			output.Write(s ?? "null");
-		}
-
-		public void println(string s)
-		{
-			output.WriteLine(s ?? "null");
 		}
 	}
 }

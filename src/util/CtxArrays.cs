@@ -36,6 +36,19 @@ namespace com.obrotro.wing.util
 		}
 
 		/// <summary>
+		/// A hash over the elements in order, so arrays that are equal hash alike.
+		/// </summary>
+		public static int hashCode(sbyte[] a)
+		{
+			int hash = 1;
+			foreach (sbyte b in a)
+			{
+				hash = 31 * hash + b;
+			}
+			return hash;
+		}
+
+		/// <summary>
 		/// Splits data into pieces of size bytes, the last one shorter; an empty array gives one
 		/// empty piece.
 		/// </summary>
