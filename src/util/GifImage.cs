@@ -9,11 +9,18 @@ namespace com.obrotro.wing.util
 	/// </summary>
 	public sealed class GifImage
 	{
-		private Image<Rgba32> image;
+		private byte[] gif;
 
+		/// <summary>
+		/// Encodes the image; the caller still owns it.
+		/// </summary>
 		internal GifImage(Image<Rgba32> image)
 		{
-			this.image = image;
+			using (System.IO.MemoryStream file = new System.IO.MemoryStream())
+			{
+				image.SaveAsGif(file);
+				gif = file.ToArray();
+			}
 		}
 
 		/// <summary>
@@ -21,11 +28,7 @@ namespace com.obrotro.wing.util
 		/// </summary>
 		public sbyte[] getBytes()
 		{
-			using (System.IO.MemoryStream gif = new System.IO.MemoryStream())
-			{
-				image.SaveAsGif(gif);
-				return (sbyte[]) (Array) gif.ToArray();
-			}
+			return (sbyte[]) (Array) gif;
 		}
 	}
 }

@@ -71,15 +71,17 @@ namespace com.obrotro.wing.util
 		/// </summary>
 		public GifImage toGif()
 		{
-			Image<Rgba32> image = new Image<Rgba32>(colors.GetLength(1), colors.GetLength(0));
-			for (int y = 0; y < image.Height; y++)
+			using (Image<Rgba32> image = new Image<Rgba32>(colors.GetLength(1), colors.GetLength(0)))
 			{
-				for (int x = 0; x < image.Width; x++)
+				for (int y = 0; y < image.Height; y++)
 				{
-					image[x, y] = transparent[y, x] ? new Rgba32(0, 0, 0, 0) : palette[colors[y, x]];
+					for (int x = 0; x < image.Width; x++)
+					{
+						image[x, y] = transparent[y, x] ? new Rgba32(0, 0, 0, 0) : palette[colors[y, x]];
+					}
 				}
+				return new GifImage(image);
 			}
-			return new GifImage(image);
 		}
 
 		/// <summary>
