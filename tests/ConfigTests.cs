@@ -90,6 +90,8 @@ public class ConfigTests
 		twins.add(new MPSFarmConfig("A"));
 		Assert.Throws<java.lang.IllegalArgumentException>(() => config.setMPSFarmConfigs(twins));
 		Assert.Equal(1, config.getMPSFarmConfigs().size());
+		config.setMPSFarmConfigs(config.getMPSFarmConfigs());
+		Assert.Equal(1, config.getMPSFarmConfigs().size());
 
 		Assert.Equal("http://xml.example.com:80", xml.getFormattedAddress());
 		MPSConnectionConfig relay = new MPSConnectionConfig(xml);

@@ -75,9 +75,11 @@ namespace com.obrotro.wing.config
 			}
 			
 			// The contents are copied rather than the reference kept, so later changes to the
-			// caller's list do not reach this configuration.
+			// caller's list do not reach this configuration. The copy is taken before clearing, as
+			// the caller may pass back the list that getMPSFarmConfigs returned.
+			java.util.ArrayList farms = new java.util.ArrayList(value);
 			this.mpsFarms.clear();
-			this.mpsFarms.addAll(value);
+			this.mpsFarms.addAll(farms);
 		}
 		
 		public void addMPSFarmConfig(MPSFarmConfig config)
