@@ -671,10 +671,10 @@ namespace com.obrotro.wing
 				{
 					throw new java.lang.RuntimeException("Java environment does not support UTF-8 encoding");
 				}
-				// Splitting is done on UTF-8 bytes, so 224-byte boundaries can fall inside a
-				// multibyte character and corrupt it when each chunk is decoded. A 500-byte line
-				// gives chunks of 224, 224 and 52 bytes.
-				sbyte[][] partitions = CtxArrays.chunk(data, ICA_LONG_COMMAND_LINE_CHUNK_SIZE);
+				// Splitting is done on UTF-8 bytes, each cut moved back to the start of a character
+				// so that every chunk decodes whole. A 500-byte ASCII line gives chunks of 224, 224
+				// and 52 bytes.
+				sbyte[][] partitions = chunkUtf8(data, ICA_LONG_COMMAND_LINE_CHUNK_SIZE);
 				if (partitions.Length > LONG_COMMAND_LINE_MAX_INSTANCES)
 				{
 					throw new java.lang.IllegalArgumentException("commandLine exceeded the maximum permitted length");
@@ -721,6 +721,28 @@ namespace com.obrotro.wing
 		{
 			System.String s = Strings.padLeft("" + idx, '0', 3);
 			return VALNAME_LONG_COMMAND_LINE + s;
+		}
+
+		/// <summary> Splits UTF-8 data into pieces of at most size bytes without splitting a
+		/// character; an empty array gives one empty piece.
+		/// </summary>
+		private static sbyte[][] chunkUtf8(sbyte[] data, int size)
+		{
+			System.Collections.Generic.List<sbyte[]> pieces = new System.Collections.Generic.List<sbyte[]>();
+			int start = 0;
+			do
+			{
+				int end = System.Math.Min(data.Length, start + size);
+				// A byte of the form 10xxxxxx continues the character before it.
+				while (end < data.Length && (data[end] & 0xC0) == 0x80)
+				{
+					end--;
+				}
+				pieces.Add(data[start..end]);
+				start = end;
+			}
+			while (start < data.Length);
+			return pieces.ToArray();
 		}
 		private void  writeSection(System.Text.StringBuilder result, System.String sectionName, Map section)
 		{

@@ -78,6 +78,9 @@ public class ICAFileTests
 		Assert.Equal(224, ica.getValue("Word", "LongCommandLine000").Length);
 		Assert.Equal(52, ica.getValue("Word", "LongCommandLine001").Length);
 		Assert.Equal(line, ica.getLongCommandLine());
+		string accented = new string('x', 223) + "\u00e9t\u00e9";
+		ica.setLongCommandLine(accented);
+		Assert.Equal(accented, ica.getLongCommandLine());
 		ica.setLongCommandLine("short");
 		Assert.Null(ica.getValue("Word", "LongCommandLine000"));
 		Assert.Equal("short", ica.getLongCommandLine());

@@ -47,21 +47,5 @@ namespace com.obrotro.wing.util
 			}
 			return hash;
 		}
-
-		/// <summary>
-		/// Splits data into pieces of size bytes, the last one shorter; an empty array gives one
-		/// empty piece.
-		/// </summary>
-		public static sbyte[][] chunk(sbyte[] data, int size)
-		{
-			int count = System.Math.Max(1, (data.Length + size - 1) / size);
-			sbyte[][] pieces = new sbyte[count][];
-			for (int i = 0; i < count; i++)
-			{
-				int start = i * size;
-				pieces[i] = data[start..System.Math.Min(data.Length, start + size)];
-			}
-			return pieces;
-		}
 	}
 }
