@@ -30,7 +30,7 @@ namespace com.obrotro.wing
 			// getRawBytes still exposes that internal copy.
 			this.pnData = (sbyte[]) pnData.Clone();
 			this.size = size;
-			pngImage = new PngImage(pnData, size, size);
+			pngImage = new PngImage(this.pnData, size, size);
 		}
 		
 		public int getSize()
