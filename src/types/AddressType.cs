@@ -73,6 +73,11 @@ namespace com.obrotro.wing.types
 				if (chr == ':' || chr == '%')
 				{
 					hasColonOrPercent = true;
+					if (chr == '%')
+					{
+						// The zone index after '%' is an interface name or number, not address text.
+						break;
+					}
 				}
 				else if (chr == '.')
 				{
@@ -103,8 +108,8 @@ namespace com.obrotro.wing.types
 			bool hasHexDigit = hexDigitFlag != 0;
 			if (hasColonOrPercent)
 			{
-				// Hex digits plus ':' or '%' only, e.g. "fe80::1%3". A zone with letters beyond
-				// a-f, as in "%eth0", fails this and ends up null.
+				// Hex digits plus ':' or '%' only before any zone index, e.g. "fe80::1%3" or
+				// "fe80::1%eth0".
 				if (hasHexDigit && !hasOther)
 				{
 					return IPv6;
