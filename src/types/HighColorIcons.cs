@@ -52,6 +52,9 @@ public class HighColorIcons {
         }
         return areEqual;
     }
+    public override int GetHashCode() {
+        return sizes;
+    }
     [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
     [com.ms.vjsharp.cor.JavaFlags(4227077)]
     public virtual object MemberwiseClone() {
